@@ -1,0 +1,17 @@
+namespace Quamenix
+{
+    public class PumpkinsPrize
+    {
+        private string id_casters;
+        private string user;
+        private string id_designation;
+
+        /// <summary>
+        /// Pass-through accessors with no checks; null or empty values are stored unchanged.
+        /// </summary>
+        public string v1 { get => id_casters; set => id_casters = value; }
+        public string v2 { get => user; set => user = value; }
+        public string v3 { get => id_designation; set => id_designation = value; }
+    }
+    
+}
