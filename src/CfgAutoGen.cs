@@ -36,6 +36,7 @@ public class CfgAutoGen : MonoBehaviour {
 			qntExtras++;
 			txtQntBolasExtras.text = qntExtras.ToString();
 		} else todas.isOn = true;
+		dsf = false;
 	}
 
 	public void cDn() {
@@ -45,6 +46,7 @@ public class CfgAutoGen : MonoBehaviour {
 			txtQntBolasExtras.text = qntExtras.ToString();
 		}
 		if (qntExtras < maxExtras) todas.isOn = false;
+		dsf = false;
 	}
 
 	void Start () {}
