@@ -25,13 +25,9 @@ while ((line = Console.ReadLine()) != null)
         chip.setNum(n);
         Console.WriteLine($"chip: {chip.txtNum.text} id: {chip.itemId} sprite: {chip.ficha.sprite.name}");
     }
-    else if (command == "+" || command == "-" || command == "todas")
-    {
-        if (command == "+") panel.cUp();
-        else if (command == "-") panel.cDn();
-        else panel.todas.isOn = !panel.todas.isOn;
-        ShowPanel();
-    }
+    else if (command == "+") { panel.cUp(); ShowPanel(); }
+    else if (command == "-") { panel.cDn(); ShowPanel(); }
+    else if (command == "todas") { panel.todas.isOn = !panel.todas.isOn; ShowPanel(); }
     else if (command == "anim") anim.SetEndCallBack(() => Console.WriteLine("animation ended"));
     else if (command == "end") anim.EndCallBack();
 }
