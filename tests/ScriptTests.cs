@@ -43,10 +43,14 @@ public class ScriptTests
     }
 
     [Fact]
-    public void PanelSwitchActsAfterDownButtonThatLeftItOff()
+    public void PanelSwitchActsAfterButtonsThatLeftItOff()
     {
         var panel = Panel(5, 2);
         panel.cDn();
+        panel.todas.isOn = true;
+        Assert.Equal("5", panel.txtQntBolasExtras.text);
+        panel = Panel(5, 2);
+        panel.cUp();
         panel.todas.isOn = true;
         Assert.Equal("5", panel.txtQntBolasExtras.text);
     }
