@@ -15,23 +15,23 @@ public class BetItem : MonoBehaviour
     [NonSerialized]
     public String itemId;
     
-    public void setNum(int a)
+    public void setNum(int num)
     {
-        txtNum.text = a.ToString();
-        itemId = a.ToString();
-        // Index from hnp: cores needs at least three sprites, slot 0 for zero, 1 for the listed
+        txtNum.text = num.ToString();
+        itemId = num.ToString();
+        // Index from indiceCor: cores needs at least three sprites, slot 0 for zero, 1 for the listed
         // numbers, 2 for the rest.
-        ficha.sprite = cores[hnp(a)];
+        ficha.sprite = cores[indiceCor(num)];
     }
     
-    private int hnp(int a)
+    private int indiceCor(int num)
     {
-        if (a == 0)
+        if (num == 0)
         {
             return 0;
         }
         // Any value not zero and not listed, including negatives or above 36, falls to 2.
-        if(a == 1 || a == 3 || a == 5 || a==7 || a==9 || a==12 || a==14 || a==16 || a==18 || a==19 || a==21 || a==23 || a==25 || a==27 || a==30 || a==32 || a==34 || a==36)
+        if(num == 1 || num == 3 || num == 5 || num==7 || num==9 || num==12 || num==14 || num==16 || num==18 || num==19 || num==21 || num==23 || num==25 || num==27 || num==30 || num==32 || num==34 || num==36)
         {
             return 1;
         }
