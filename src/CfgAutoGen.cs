@@ -6,17 +6,17 @@ public class CfgAutoGen : MonoBehaviour {
 	public Text txtQntBolasExtras;
 	public int qntExtras;
 	[System.NonSerialized] public int maxExtras;
-	bool dsf;
+	bool ignoreToggle;
 
 	void OnEnable () {
 		txtQntBolasExtras.text = qntExtras.ToString();
 		if (qntExtras == maxExtras) todas.isOn = true;
-		dsf = false;
+		ignoreToggle = false;
 	}
 	
-	public void togleMax(bool a) {
-		if (!dsf) {
-			if (a) {
+	public void togleMax(bool isOn) {
+		if (!ignoreToggle) {
+			if (isOn) {
 				qntExtras = maxExtras;
 				txtQntBolasExtras.text = maxExtras.ToString();
 			} else {
@@ -25,28 +25,28 @@ public class CfgAutoGen : MonoBehaviour {
 			}
 		}
 		// Cleared each time so the next direct click on the switch acts normally.
-		dsf = false;
+		ignoreToggle = false;
 	}
 
 	public void cUp() {
 		// Changing todas.isOn below fires togleMax; this flag makes that call keep the button's
 		// count instead of jumping to the maximum or zero.
-		dsf = true;
+		ignoreToggle = true;
 		if (qntExtras < maxExtras) {
 			qntExtras++;
 			txtQntBolasExtras.text = qntExtras.ToString();
 		} else todas.isOn = true;
-		dsf = false;
+		ignoreToggle = false;
 	}
 
 	public void cDn() {
-		dsf = true;
+		ignoreToggle = true;
 		if (qntExtras > 0) {
 			qntExtras--;
 			txtQntBolasExtras.text = qntExtras.ToString();
 		}
 		if (qntExtras < maxExtras) todas.isOn = false;
-		dsf = false;
+		ignoreToggle = false;
 	}
 
 	void Start () {}
