@@ -33,19 +33,19 @@ public class MeladoP3 : IEquatable<MeladoP3>
         set { _numero = value; }
     }
     
-    public bool Equals(MeladoP3 a)
+    public bool Equals(MeladoP3 other)
     {
-        if (ReferenceEquals(null, a))
+        if (ReferenceEquals(null, other))
         {
             return false;
         }
-        if (ReferenceEquals(this, a))
+        if (ReferenceEquals(this, other))
         {
             return true;
         }
         // numero is left out, so entries that differ only in numero are equal and collide as the
         // same key.
-        return pedra == a.pedra && creditos == a.creditos && id == a.id;
+        return pedra == other.pedra && creditos == other.creditos && id == other.id;
     }
 
     public override bool Equals(object obj)
