@@ -9,9 +9,9 @@ namespace Quamenix
         /// <summary>
         /// Pass-through accessors with no checks; null or empty values are stored unchanged.
         /// </summary>
-        public string v1 { get => id_casters; set => id_casters = value; }
-        public string v2 { get => user; set => user = value; }
-        public string v3 { get => id_designation; set => id_designation = value; }
+        public string IdCasters { get => id_casters; set => id_casters = value; }
+        public string User { get => user; set => user = value; }
+        public string IdDesignation { get => id_designation; set => id_designation = value; }
     }
     
 }
